@@ -44,8 +44,8 @@ namespace MVCSeguranca.Ed109.Negocio.Cliente.Implementacao
 
         public void CadastraCliente(IAcessoDTO dto)
         {
-           
-            
+            cliente = new Entidade.Cliente { Nome = dto.Nome };
+            dao.cadastrar(cliente);
         }
 
         #endregion

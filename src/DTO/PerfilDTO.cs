@@ -1,0 +1,7 @@
+namespace MVCSeguranca.Ed109.DTO
+{
+    public class PerfilDTO
+    {
+        public string Nome { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace MVCSeguranca.Ed109.Entidade
+{
+    public class Cliente
+    {
+        public string Nome { get; set; }
+    }
+}
